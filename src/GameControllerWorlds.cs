@@ -71,6 +71,7 @@ public class GameControllerWorlds : MonoBehaviour {
 			yield return null;
 		}
 		Variables.worldsOn = true;
+		SumStarsInWorld ();
 		// Totals are shown against fixed maximums, 45 for world one and 50 for world two.
 		starsInWorlds.worldOneStars.text = GeneralSettings.starsInWorld [0] + "/45";
 		starsInWorlds.worldTwoStars.text = GeneralSettings.starsInWorld [1] + "/50";

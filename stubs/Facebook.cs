@@ -1,0 +1,4 @@
+// Stands for the Facebook SDK. Two level controllers name its namespace and use nothing of it.
+namespace Facebook.Unity
+{
+}
