@@ -16,7 +16,7 @@ public static class SceneBuilder
     /// <summary>
     /// The states of the controller that the level and world card Animators play.
     /// </summary>
-    public static readonly string[] CardAnimatorStates = { "Base Layer.UnlockLevels", "Base Layer.UnlockedLevelAnimation" };
+    private static readonly string[] CardAnimatorStates = { "Base Layer.UnlockLevels", "Base Layer.UnlockedLevelAnimation" };
 
     public static GameObject Root(string name)
     {
