@@ -8,8 +8,6 @@ using UnityEngine.UI;
 /// waiting in the level's hidden-object dictionary.
 /// </summary>
 public class GameControllerLevel3 : GameControllerBaseClass {
-    static Dictionary<string, int> dc;
-
     /// <summary>
     /// Each call handles exactly one entry and only enables a collider. Colliders enabled by
     /// earlier calls stay enabled.

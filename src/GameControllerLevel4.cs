@@ -15,7 +15,6 @@ using UnityEngine.SceneManagement;
 /// </summary>
 public class GameControllerLevel4 : GameControllerBaseClass
 {
-    static Dictionary<string, int> dd;
     #region Public Methods
 
     /// <summary>

@@ -15,8 +15,6 @@ using UnityEngine.SceneManagement;
 /// </summary>
 public class GameControllerLevel5 : GameControllerBaseClass
 {
-    static Dictionary<string, int> de;
-
     #region Global Methods and Coroutines
 
     /// <summary>

@@ -11,8 +11,6 @@ using GameBrain;
 /// </summary>
 public class GameControllerLevel9:GameControllerBaseClass
 {
-    static Dictionary<string, int> di;
-
     protected override void Awake()
     {
         base.Awake();
